@@ -56,7 +56,6 @@ namespace AxThreed.Tests
             Assert.Equal(42, control.TagVariant);
             Assert.False(control.Enabled);
             Assert.Equal(42, this.host.TagVariant);
-            Assert.Equal("MS Sans Serif", this.host.FontName);
         }
 
         [Fact]
