@@ -114,10 +114,8 @@ namespace AxThreed
         {
             get
             {
-                // The cast to object forces a plain reference comparison against null rather than
-                // any operator the interface type might define. Each forwarding accessor repeats
-                // this test.
-                if ((object)(this.ocx) == null)
+                // Each forwarding accessor repeats this test.
+                if (this.ocx == null)
                 {
                     // Names the property and whether a get or a set failed, so the exception tells
                     // which access was attempted before the control existed or after it was gone.
@@ -127,7 +125,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ActiveColors", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -147,7 +145,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureAnimationDelay", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -157,7 +155,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureAnimationDelay", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -175,7 +173,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureAnimationEnabled", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -183,7 +181,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureAnimationEnabled", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -207,7 +205,7 @@ namespace AxThreed
                 // Reads from the control only when it is attached and AxHost's PropsValid reports
                 // that its properties can be read. Otherwise the inherited Control value is
                 // returned, so reading before creation never throws.
-                if ((object)(this.ocx) != null && PropsValid())
+                if (this.ocx != null && PropsValid())
                 {
                     // Converts the OLE colour the control returns into a System.Drawing.Color.
                     return AxHost.GetColorFromOleColor(this.ocx.BackColor);
@@ -221,7 +219,7 @@ namespace AxThreed
                 // base.BackColor, and the getter returns that value until ocx is present and
                 // PropsValid is true.
                 base.BackColor = value;
-                if ((object)(this.ocx) != null)
+                if (this.ocx != null)
                 {
                     // Converts the Color to its OLE colour form; the explicit uint cast matches
                     // the unsigned type the interface declares.
@@ -240,7 +238,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("BackStyle", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -250,7 +248,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("BackStyle", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -268,7 +266,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("CaptionStyle", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -276,7 +274,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("CaptionStyle", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -295,7 +293,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) != null && PropsValid())
+                if (this.ocx != null && PropsValid())
                 {
                     return this.ocx.Enabled;
                 }
@@ -306,7 +304,7 @@ namespace AxThreed
                 // Setting base.Enabled first keeps the Windows Forms side in step even while ocx
                 // is null; the control is updated only when it exists.
                 base.Enabled = value;
-                if ((object)(this.ocx) != null)
+                if (this.ocx != null)
                 {
                     this.ocx.Enabled = value;
                 }
@@ -325,7 +323,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) != null && PropsValid())
+                if (this.ocx != null && PropsValid())
                 {
                     // Turns the control's IFont into a System.Drawing.Font on every read, so each
                     // read yields a value converted afresh from the control's current font.
@@ -338,7 +336,7 @@ namespace AxThreed
                 // As with the other overrides, base.Font is updated first and the control only if
                 // it is attached.
                 base.Font = value;
-                if ((object)(this.ocx) != null)
+                if (this.ocx != null)
                 {
                     // GetIFontFromFont returns an object, which is cast to the stdole.StdFont type
                     // that the interface property declares.
@@ -357,7 +355,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Font3D", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -365,7 +363,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Font3D", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -385,7 +383,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("FontBold", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -395,7 +393,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("FontBold", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -410,7 +408,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("FontItalic", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -418,7 +416,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("FontItalic", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -437,7 +435,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("FontName", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -445,7 +443,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("FontName", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -463,7 +461,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("FontSize", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -471,7 +469,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("FontSize", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -489,7 +487,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("FontStrikethru", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -497,7 +495,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("FontStrikethru", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -515,7 +513,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("FontUnderline", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -523,7 +521,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("FontUnderline", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -543,7 +541,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) != null && PropsValid())
+                if (this.ocx != null && PropsValid())
                 {
                     return AxHost.GetColorFromOleColor(this.ocx.ForeColor);
                 }
@@ -553,7 +551,7 @@ namespace AxThreed
             {
                 // Base first, so a colour set before attachment is still kept by Control.
                 base.ForeColor = value;
-                if ((object)(this.ocx) != null)
+                if (this.ocx != null)
                 {
                     this.ocx.ForeColor = (uint)AxHost.GetOleColorFromColor(value);
                 }
@@ -573,7 +571,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("hWnd", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -592,7 +590,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MarqueeDelay", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -600,7 +598,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MarqueeDelay", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -617,7 +615,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MarqueeDirection", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -625,7 +623,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MarqueeDirection", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -642,7 +640,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MarqueeScrollAmount", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -650,7 +648,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MarqueeScrollAmount", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -667,7 +665,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MarqueeStyle", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -675,7 +673,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MarqueeStyle", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -694,7 +692,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -704,7 +702,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -724,7 +722,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MousePointer", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -732,7 +730,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MousePointer", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -750,7 +748,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("OLEDropMode", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -758,7 +756,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("OLEDropMode", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -776,7 +774,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Picture", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -784,7 +782,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Picture", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -802,7 +800,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureAnimationCount", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -810,7 +808,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureAnimationCount", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -828,7 +826,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureFrame", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -836,7 +834,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureFrame", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -853,7 +851,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureFrames", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -861,7 +859,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureFrames", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -880,7 +878,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureMaskColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -888,7 +886,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureMaskColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -906,7 +904,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureMaskColorSource", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -914,7 +912,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureMaskColorSource", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -931,7 +929,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureUseMask", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -939,7 +937,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureUseMask", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -957,7 +955,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TagVariant", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -966,7 +964,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TagVariant", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -987,7 +985,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Caption", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -997,7 +995,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Caption", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1015,7 +1013,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Value", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1023,7 +1021,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Value", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1043,7 +1041,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("_Value", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1051,7 +1049,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("_Value", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1070,7 +1068,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Alignment", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1078,7 +1076,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Alignment", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1097,7 +1095,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("AutoSize", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1105,7 +1103,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("AutoSize", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1122,7 +1120,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("BevelWidth", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1130,7 +1128,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("BevelWidth", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1147,7 +1145,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ButtonStyle", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1155,7 +1153,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ButtonStyle", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1172,7 +1170,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Outline", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1180,7 +1178,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Outline", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1197,7 +1195,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureAlignment", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1205,7 +1203,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureAlignment", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1223,7 +1221,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureDisabled", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1232,7 +1230,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureDisabled", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1249,7 +1247,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureDisabledFrames", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1257,7 +1255,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureDisabledFrames", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1275,7 +1273,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureDn", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1283,7 +1281,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureDn", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1300,7 +1298,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureDnFrames", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1308,7 +1306,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureDnFrames", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1327,7 +1325,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Shape", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1335,7 +1333,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Shape", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1352,7 +1350,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ShapeSize", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1360,7 +1358,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ShapeSize", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1377,7 +1375,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("RoundedCorners", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1385,7 +1383,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("RoundedCorners", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1403,7 +1401,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("GroupNumber", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1411,7 +1409,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("GroupNumber", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1428,7 +1426,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("GroupAllowAllUp", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1436,7 +1434,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("GroupAllowAllUp", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1453,7 +1451,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureDnChange", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1461,7 +1459,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureDnChange", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1481,7 +1479,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureUp", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1489,7 +1487,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureUp", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1507,7 +1505,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureDnDisabled", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1515,7 +1513,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureDnDisabled", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1532,7 +1530,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureDnDisabledFrames", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1540,7 +1538,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureDnDisabledFrames", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1558,7 +1556,7 @@ namespace AxThreed
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Windowless", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -1566,7 +1564,7 @@ namespace AxThreed
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Windowless", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -1837,7 +1835,7 @@ namespace AxThreed
         /// </summary>
         public virtual void OLEDrag()
         {
-            if ((object)(this.ocx) == null)
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("OLEDrag", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1850,7 +1848,7 @@ namespace AxThreed
         /// </summary>
         public virtual void AboutBox()
         {
-            if ((object)(this.ocx) == null)
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("AboutBox", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1864,7 +1862,7 @@ namespace AxThreed
         /// </summary>
         public virtual void PlaySoundFile(string sound, [Optional] object soundFlags)
         {
-            if ((object)(this.ocx) == null)
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PlaySoundFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1878,7 +1876,7 @@ namespace AxThreed
         /// </summary>
         public virtual void CtlRefresh()
         {
-            if ((object)(this.ocx) == null)
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("CtlRefresh", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
