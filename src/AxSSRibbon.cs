@@ -221,9 +221,9 @@ namespace AxThreed
                 base.BackColor = value;
                 if (this.ocx != null)
                 {
-                    // Converts the Color to its OLE colour form; the explicit uint cast matches
-                    // the unsigned type the interface declares.
-                    this.ocx.BackColor = (uint)AxHost.GetOleColorFromColor(value);
+                    // Converts the Color to its OLE colour form, the unsigned type the interface
+                    // declares.
+                    this.ocx.BackColor = AxHost.GetOleColorFromColor(value);
                 }
             }
         }
@@ -553,7 +553,7 @@ namespace AxThreed
                 base.ForeColor = value;
                 if (this.ocx != null)
                 {
-                    this.ocx.ForeColor = (uint)AxHost.GetOleColorFromColor(value);
+                    this.ocx.ForeColor = AxHost.GetOleColorFromColor(value);
                 }
             }
         }
@@ -696,9 +696,8 @@ namespace AxThreed
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                // Converts the control's IPicture into a .NET image on every read; the result is
-                // cast to Image.
-                return (Image)(AxHost.GetPictureFromIPicture(this.ocx.MouseIcon));
+                // Converts the control's IPicture into a .NET image on every read.
+                return AxHost.GetPictureFromIPicture(this.ocx.MouseIcon);
             }
             set
             {
@@ -778,7 +777,7 @@ namespace AxThreed
                 {
                     throw new AxHost.InvalidActiveXStateException("Picture", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (Image)(AxHost.GetPictureFromIPicture(this.ocx.Picture));
+                return AxHost.GetPictureFromIPicture(this.ocx.Picture);
             }
             set
             {
@@ -890,8 +889,8 @@ namespace AxThreed
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureMaskColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                // Same OLE colour conversion and uint cast as BackColor.
-                this.ocx.PictureMaskColor = (uint)AxHost.GetOleColorFromColor(value);
+                // Same OLE colour conversion as BackColor.
+                this.ocx.PictureMaskColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -1226,7 +1225,7 @@ namespace AxThreed
                     throw new AxHost.InvalidActiveXStateException("PictureDisabled", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 // Each read converts afresh from the control's IPicture.
-                return (Image)(AxHost.GetPictureFromIPicture(this.ocx.PictureDisabled));
+                return AxHost.GetPictureFromIPicture(this.ocx.PictureDisabled);
             }
             set
             {
@@ -1277,7 +1276,7 @@ namespace AxThreed
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureDn", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (Image)(AxHost.GetPictureFromIPicture(this.ocx.PictureDn));
+                return AxHost.GetPictureFromIPicture(this.ocx.PictureDn);
             }
             set
             {
@@ -1329,7 +1328,7 @@ namespace AxThreed
                 {
                     throw new AxHost.InvalidActiveXStateException("Shape", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (Image)(AxHost.GetPictureFromIPicture(this.ocx.Shape));
+                return AxHost.GetPictureFromIPicture(this.ocx.Shape);
             }
             set
             {
@@ -1483,7 +1482,7 @@ namespace AxThreed
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureUp", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (Image)(AxHost.GetPictureFromIPicture(this.ocx.PictureUp));
+                return AxHost.GetPictureFromIPicture(this.ocx.PictureUp);
             }
             set
             {
@@ -1509,7 +1508,7 @@ namespace AxThreed
                 {
                     throw new AxHost.InvalidActiveXStateException("PictureDnDisabled", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (Image)(AxHost.GetPictureFromIPicture(this.ocx.PictureDnDisabled));
+                return AxHost.GetPictureFromIPicture(this.ocx.PictureDnDisabled);
             }
             set
             {
