@@ -55,41 +55,41 @@ namespace AxThreed
         /// Backing delegate for the PictureFrameChanged event. It is null while nobody is
         /// subscribed, and RaiseOnPictureFrameChanged checks for that before invoking.
         /// </summary>
-        private EventHandler PictureFrameChangedEvent;
+        private EventHandler pictureFrameChangedHandler;
         /// <summary>
         /// Backing delegates for the OLE drag-and-drop events. Each one holds the combined handler
         /// list for the public event of the matching name and is null when that list is empty.
         /// </summary>
-        private DSSRibbonEvents_OLEDragDropEventHandler OLEDragDropEvent;
-        private DSSRibbonEvents_OLEDragOverEventHandler OLEDragOverEvent;
-        private DSSRibbonEvents_OLECompleteDragEventHandler OLECompleteDragEvent;
-        private DSSRibbonEvents_OLESetDataEventHandler OLESetDataEvent;
-        private DSSRibbonEvents_OLEGiveFeedbackEventHandler OLEGiveFeedbackEvent;
-        private DSSRibbonEvents_OLEStartDragEventHandler OLEStartDragEvent;
+        private DSSRibbonEvents_OLEDragDropEventHandler oleDragDropHandler;
+        private DSSRibbonEvents_OLEDragOverEventHandler oleDragOverHandler;
+        private DSSRibbonEvents_OLECompleteDragEventHandler oleCompleteDragHandler;
+        private DSSRibbonEvents_OLESetDataEventHandler oleSetDataHandler;
+        private DSSRibbonEvents_OLEGiveFeedbackEventHandler oleGiveFeedbackHandler;
+        private DSSRibbonEvents_OLEStartDragEventHandler oleStartDragHandler;
         /// <summary>
-        /// Backing delegate for MouseExit. The name has no extra suffix because Control has no
+        /// Backing delegate for MouseExit. That event has no Event suffix because Control has no
         /// MouseExit event to collide with.
         /// </summary>
-        private DSSRibbonEvents_MouseExitEventHandler MouseExitEvent;
+        private DSSRibbonEvents_MouseExitEventHandler mouseExitHandler;
         /// <summary>
-        /// Backing field of the public MouseEnterEvent event, so the word Event appears twice. The
-        /// same doubling applies to the mouse and click fields below.
+        /// Backing field of the public MouseEnterEvent event, whose suffix keeps it apart from
+        /// Control.MouseEnter. The mouse and click events below carry the same suffix.
         /// </summary>
-        private DSSRibbonEvents_MouseEnterEventHandler MouseEnterEventEvent;
+        private DSSRibbonEvents_MouseEnterEventHandler mouseEnterHandler;
         /// <summary>
         /// Marquee events use the plain EventHandler signature, so their handlers receive EventArgs
         /// and no control-specific data.
         /// </summary>
-        private EventHandler MarqueeCycleEndEvent;
-        private EventHandler MarqueeCycleBeginEvent;
+        private EventHandler marqueeCycleEndHandler;
+        private EventHandler marqueeCycleBeginHandler;
         /// <summary>
         /// Backing delegates for MouseUpEvent, MouseMoveEvent, MouseDownEvent and ClickEvent. Each
         /// uses its own DSSRibbonEvents delegate type, not the Control mouse delegates.
         /// </summary>
-        private DSSRibbonEvents_MouseUpEventHandler MouseUpEventEvent;
-        private DSSRibbonEvents_MouseMoveEventHandler MouseMoveEventEvent;
-        private DSSRibbonEvents_MouseDownEventHandler MouseDownEventEvent;
-        private DSSRibbonEvents_ClickEventHandler ClickEventEvent;
+        private DSSRibbonEvents_MouseUpEventHandler mouseUpHandler;
+        private DSSRibbonEvents_MouseMoveEventHandler mouseMoveHandler;
+        private DSSRibbonEvents_MouseDownEventHandler mouseDownHandler;
+        private DSSRibbonEvents_ClickEventHandler clickHandler;
 
         /// <summary>
         /// Passes the class id to AxHost, which uses it to create the ActiveX object when the
@@ -1584,12 +1584,12 @@ namespace AxThreed
             {
                 // Adding the same handler twice puts it in the list twice, so it runs twice per
                 // raise; one Remove takes out only the last copy.
-                this.PictureFrameChangedEvent = (EventHandler)System.Delegate.Combine(this.PictureFrameChangedEvent, value);
+                this.pictureFrameChangedHandler = (EventHandler)System.Delegate.Combine(this.pictureFrameChangedHandler, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.PictureFrameChangedEvent = (EventHandler)System.Delegate.Remove(this.PictureFrameChangedEvent, value);
+                this.pictureFrameChangedHandler = (EventHandler)System.Delegate.Remove(this.pictureFrameChangedHandler, value);
             }
         }
         /// <summary>
@@ -1601,12 +1601,12 @@ namespace AxThreed
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.OLEDragDropEvent = (DSSRibbonEvents_OLEDragDropEventHandler)System.Delegate.Combine(this.OLEDragDropEvent, value);
+                this.oleDragDropHandler = (DSSRibbonEvents_OLEDragDropEventHandler)System.Delegate.Combine(this.oleDragDropHandler, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.OLEDragDropEvent = (DSSRibbonEvents_OLEDragDropEventHandler)System.Delegate.Remove(this.OLEDragDropEvent, value);
+                this.oleDragDropHandler = (DSSRibbonEvents_OLEDragDropEventHandler)System.Delegate.Remove(this.oleDragDropHandler, value);
             }
         }
         /// <summary>
@@ -1618,12 +1618,12 @@ namespace AxThreed
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.OLEDragOverEvent = (DSSRibbonEvents_OLEDragOverEventHandler)System.Delegate.Combine(this.OLEDragOverEvent, value);
+                this.oleDragOverHandler = (DSSRibbonEvents_OLEDragOverEventHandler)System.Delegate.Combine(this.oleDragOverHandler, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.OLEDragOverEvent = (DSSRibbonEvents_OLEDragOverEventHandler)System.Delegate.Remove(this.OLEDragOverEvent, value);
+                this.oleDragOverHandler = (DSSRibbonEvents_OLEDragOverEventHandler)System.Delegate.Remove(this.oleDragOverHandler, value);
             }
         }
         /// <summary>
@@ -1635,12 +1635,12 @@ namespace AxThreed
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.OLECompleteDragEvent = (DSSRibbonEvents_OLECompleteDragEventHandler)System.Delegate.Combine(this.OLECompleteDragEvent, value);
+                this.oleCompleteDragHandler = (DSSRibbonEvents_OLECompleteDragEventHandler)System.Delegate.Combine(this.oleCompleteDragHandler, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.OLECompleteDragEvent = (DSSRibbonEvents_OLECompleteDragEventHandler)System.Delegate.Remove(this.OLECompleteDragEvent, value);
+                this.oleCompleteDragHandler = (DSSRibbonEvents_OLECompleteDragEventHandler)System.Delegate.Remove(this.oleCompleteDragHandler, value);
             }
         }
         /// <summary>
@@ -1652,12 +1652,12 @@ namespace AxThreed
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.OLESetDataEvent = (DSSRibbonEvents_OLESetDataEventHandler)System.Delegate.Combine(this.OLESetDataEvent, value);
+                this.oleSetDataHandler = (DSSRibbonEvents_OLESetDataEventHandler)System.Delegate.Combine(this.oleSetDataHandler, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.OLESetDataEvent = (DSSRibbonEvents_OLESetDataEventHandler)System.Delegate.Remove(this.OLESetDataEvent, value);
+                this.oleSetDataHandler = (DSSRibbonEvents_OLESetDataEventHandler)System.Delegate.Remove(this.oleSetDataHandler, value);
             }
         }
         /// <summary>
@@ -1669,12 +1669,12 @@ namespace AxThreed
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.OLEGiveFeedbackEvent = (DSSRibbonEvents_OLEGiveFeedbackEventHandler)System.Delegate.Combine(this.OLEGiveFeedbackEvent, value);
+                this.oleGiveFeedbackHandler = (DSSRibbonEvents_OLEGiveFeedbackEventHandler)System.Delegate.Combine(this.oleGiveFeedbackHandler, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.OLEGiveFeedbackEvent = (DSSRibbonEvents_OLEGiveFeedbackEventHandler)System.Delegate.Remove(this.OLEGiveFeedbackEvent, value);
+                this.oleGiveFeedbackHandler = (DSSRibbonEvents_OLEGiveFeedbackEventHandler)System.Delegate.Remove(this.oleGiveFeedbackHandler, value);
             }
         }
         /// <summary>
@@ -1686,12 +1686,12 @@ namespace AxThreed
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.OLEStartDragEvent = (DSSRibbonEvents_OLEStartDragEventHandler)System.Delegate.Combine(this.OLEStartDragEvent, value);
+                this.oleStartDragHandler = (DSSRibbonEvents_OLEStartDragEventHandler)System.Delegate.Combine(this.oleStartDragHandler, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.OLEStartDragEvent = (DSSRibbonEvents_OLEStartDragEventHandler)System.Delegate.Remove(this.OLEStartDragEvent, value);
+                this.oleStartDragHandler = (DSSRibbonEvents_OLEStartDragEventHandler)System.Delegate.Remove(this.oleStartDragHandler, value);
             }
         }
         /// <summary>
@@ -1703,12 +1703,12 @@ namespace AxThreed
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.MouseExitEvent = (DSSRibbonEvents_MouseExitEventHandler)System.Delegate.Combine(this.MouseExitEvent, value);
+                this.mouseExitHandler = (DSSRibbonEvents_MouseExitEventHandler)System.Delegate.Combine(this.mouseExitHandler, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.MouseExitEvent = (DSSRibbonEvents_MouseExitEventHandler)System.Delegate.Remove(this.MouseExitEvent, value);
+                this.mouseExitHandler = (DSSRibbonEvents_MouseExitEventHandler)System.Delegate.Remove(this.mouseExitHandler, value);
             }
         }
         /// <summary>
@@ -1720,12 +1720,12 @@ namespace AxThreed
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.MouseEnterEventEvent = (DSSRibbonEvents_MouseEnterEventHandler)System.Delegate.Combine(this.MouseEnterEventEvent, value);
+                this.mouseEnterHandler = (DSSRibbonEvents_MouseEnterEventHandler)System.Delegate.Combine(this.mouseEnterHandler, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.MouseEnterEventEvent = (DSSRibbonEvents_MouseEnterEventHandler)System.Delegate.Remove(this.MouseEnterEventEvent, value);
+                this.mouseEnterHandler = (DSSRibbonEvents_MouseEnterEventHandler)System.Delegate.Remove(this.mouseEnterHandler, value);
             }
         }
         /// <summary>
@@ -1737,12 +1737,12 @@ namespace AxThreed
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.MarqueeCycleEndEvent = (EventHandler)System.Delegate.Combine(this.MarqueeCycleEndEvent, value);
+                this.marqueeCycleEndHandler = (EventHandler)System.Delegate.Combine(this.marqueeCycleEndHandler, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.MarqueeCycleEndEvent = (EventHandler)System.Delegate.Remove(this.MarqueeCycleEndEvent, value);
+                this.marqueeCycleEndHandler = (EventHandler)System.Delegate.Remove(this.marqueeCycleEndHandler, value);
             }
         }
         /// <summary>
@@ -1753,12 +1753,12 @@ namespace AxThreed
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.MarqueeCycleBeginEvent = (EventHandler)System.Delegate.Combine(this.MarqueeCycleBeginEvent, value);
+                this.marqueeCycleBeginHandler = (EventHandler)System.Delegate.Combine(this.marqueeCycleBeginHandler, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.MarqueeCycleBeginEvent = (EventHandler)System.Delegate.Remove(this.MarqueeCycleBeginEvent, value);
+                this.marqueeCycleBeginHandler = (EventHandler)System.Delegate.Remove(this.marqueeCycleBeginHandler, value);
             }
         }
         /// <summary>
@@ -1770,12 +1770,12 @@ namespace AxThreed
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.MouseUpEventEvent = (DSSRibbonEvents_MouseUpEventHandler)System.Delegate.Combine(this.MouseUpEventEvent, value);
+                this.mouseUpHandler = (DSSRibbonEvents_MouseUpEventHandler)System.Delegate.Combine(this.mouseUpHandler, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.MouseUpEventEvent = (DSSRibbonEvents_MouseUpEventHandler)System.Delegate.Remove(this.MouseUpEventEvent, value);
+                this.mouseUpHandler = (DSSRibbonEvents_MouseUpEventHandler)System.Delegate.Remove(this.mouseUpHandler, value);
             }
         }
         /// <summary>
@@ -1786,12 +1786,12 @@ namespace AxThreed
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.MouseMoveEventEvent = (DSSRibbonEvents_MouseMoveEventHandler)System.Delegate.Combine(this.MouseMoveEventEvent, value);
+                this.mouseMoveHandler = (DSSRibbonEvents_MouseMoveEventHandler)System.Delegate.Combine(this.mouseMoveHandler, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.MouseMoveEventEvent = (DSSRibbonEvents_MouseMoveEventHandler)System.Delegate.Remove(this.MouseMoveEventEvent, value);
+                this.mouseMoveHandler = (DSSRibbonEvents_MouseMoveEventHandler)System.Delegate.Remove(this.mouseMoveHandler, value);
             }
         }
         /// <summary>
@@ -1802,12 +1802,12 @@ namespace AxThreed
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.MouseDownEventEvent = (DSSRibbonEvents_MouseDownEventHandler)System.Delegate.Combine(this.MouseDownEventEvent, value);
+                this.mouseDownHandler = (DSSRibbonEvents_MouseDownEventHandler)System.Delegate.Combine(this.mouseDownHandler, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.MouseDownEventEvent = (DSSRibbonEvents_MouseDownEventHandler)System.Delegate.Remove(this.MouseDownEventEvent, value);
+                this.mouseDownHandler = (DSSRibbonEvents_MouseDownEventHandler)System.Delegate.Remove(this.mouseDownHandler, value);
             }
         }
         /// <summary>
@@ -1819,12 +1819,12 @@ namespace AxThreed
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ClickEventEvent = (DSSRibbonEvents_ClickEventHandler)System.Delegate.Combine(this.ClickEventEvent, value);
+                this.clickHandler = (DSSRibbonEvents_ClickEventHandler)System.Delegate.Combine(this.clickHandler, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ClickEventEvent = (DSSRibbonEvents_ClickEventHandler)System.Delegate.Remove(this.ClickEventEvent, value);
+                this.clickHandler = (DSSRibbonEvents_ClickEventHandler)System.Delegate.Remove(this.clickHandler, value);
             }
         }
 
@@ -1941,11 +1941,11 @@ namespace AxThreed
         /// </summary>
         internal void RaiseOnPictureFrameChanged(object sender, EventArgs e)
         {
-            if (this.PictureFrameChangedEvent != null)
+            if (this.pictureFrameChangedHandler != null)
             {
                 // The sender passed in is forwarded unchanged, so handlers see whatever object the
                 // caller supplies rather than always this host.
-                this.PictureFrameChangedEvent(sender, e);
+                this.pictureFrameChangedHandler(sender, e);
             }
         }
 
@@ -1955,9 +1955,9 @@ namespace AxThreed
         /// </summary>
         internal void RaiseOnOLEDragDrop(object sender, DSSRibbonEvents_OLEDragDropEvent e)
         {
-            if (this.OLEDragDropEvent != null)
+            if (this.oleDragDropHandler != null)
             {
-                this.OLEDragDropEvent(sender, e);
+                this.oleDragDropHandler(sender, e);
             }
         }
 
@@ -1967,9 +1967,9 @@ namespace AxThreed
         /// </summary>
         internal void RaiseOnOLEDragOver(object sender, DSSRibbonEvents_OLEDragOverEvent e)
         {
-            if (this.OLEDragOverEvent != null)
+            if (this.oleDragOverHandler != null)
             {
-                this.OLEDragOverEvent(sender, e);
+                this.oleDragOverHandler(sender, e);
             }
         }
 
@@ -1979,9 +1979,9 @@ namespace AxThreed
         /// </summary>
         internal void RaiseOnOLECompleteDrag(object sender, DSSRibbonEvents_OLECompleteDragEvent e)
         {
-            if (this.OLECompleteDragEvent != null)
+            if (this.oleCompleteDragHandler != null)
             {
-                this.OLECompleteDragEvent(sender, e);
+                this.oleCompleteDragHandler(sender, e);
             }
         }
 
@@ -1991,9 +1991,9 @@ namespace AxThreed
         /// </summary>
         internal void RaiseOnOLESetData(object sender, DSSRibbonEvents_OLESetDataEvent e)
         {
-            if (this.OLESetDataEvent != null)
+            if (this.oleSetDataHandler != null)
             {
-                this.OLESetDataEvent(sender, e);
+                this.oleSetDataHandler(sender, e);
             }
         }
 
@@ -2003,9 +2003,9 @@ namespace AxThreed
         /// </summary>
         internal void RaiseOnOLEGiveFeedback(object sender, DSSRibbonEvents_OLEGiveFeedbackEvent e)
         {
-            if (this.OLEGiveFeedbackEvent != null)
+            if (this.oleGiveFeedbackHandler != null)
             {
-                this.OLEGiveFeedbackEvent(sender, e);
+                this.oleGiveFeedbackHandler(sender, e);
             }
         }
 
@@ -2015,9 +2015,9 @@ namespace AxThreed
         /// </summary>
         internal void RaiseOnOLEStartDrag(object sender, DSSRibbonEvents_OLEStartDragEvent e)
         {
-            if (this.OLEStartDragEvent != null)
+            if (this.oleStartDragHandler != null)
             {
-                this.OLEStartDragEvent(sender, e);
+                this.oleStartDragHandler(sender, e);
             }
         }
 
@@ -2026,9 +2026,9 @@ namespace AxThreed
         /// </summary>
         internal void RaiseOnMouseExit(object sender, DSSRibbonEvents_MouseExitEvent e)
         {
-            if (this.MouseExitEvent != null)
+            if (this.mouseExitHandler != null)
             {
-                this.MouseExitEvent(sender, e);
+                this.mouseExitHandler(sender, e);
             }
         }
 
@@ -2038,9 +2038,9 @@ namespace AxThreed
         /// </summary>
         internal void RaiseOnMouseEnterEvent(object sender, DSSRibbonEvents_MouseEnterEvent e)
         {
-            if (this.MouseEnterEventEvent != null)
+            if (this.mouseEnterHandler != null)
             {
-                this.MouseEnterEventEvent(sender, e);
+                this.mouseEnterHandler(sender, e);
             }
         }
 
@@ -2049,9 +2049,9 @@ namespace AxThreed
         /// </summary>
         internal void RaiseOnMarqueeCycleEnd(object sender, EventArgs e)
         {
-            if (this.MarqueeCycleEndEvent != null)
+            if (this.marqueeCycleEndHandler != null)
             {
-                this.MarqueeCycleEndEvent(sender, e);
+                this.marqueeCycleEndHandler(sender, e);
             }
         }
 
@@ -2060,9 +2060,9 @@ namespace AxThreed
         /// </summary>
         internal void RaiseOnMarqueeCycleBegin(object sender, EventArgs e)
         {
-            if (this.MarqueeCycleBeginEvent != null)
+            if (this.marqueeCycleBeginHandler != null)
             {
-                this.MarqueeCycleBeginEvent(sender, e);
+                this.marqueeCycleBeginHandler(sender, e);
             }
         }
 
@@ -2071,9 +2071,9 @@ namespace AxThreed
         /// </summary>
         internal void RaiseOnMouseUpEvent(object sender, DSSRibbonEvents_MouseUpEvent e)
         {
-            if (this.MouseUpEventEvent != null)
+            if (this.mouseUpHandler != null)
             {
-                this.MouseUpEventEvent(sender, e);
+                this.mouseUpHandler(sender, e);
             }
         }
 
@@ -2082,9 +2082,9 @@ namespace AxThreed
         /// </summary>
         internal void RaiseOnMouseMoveEvent(object sender, DSSRibbonEvents_MouseMoveEvent e)
         {
-            if (this.MouseMoveEventEvent != null)
+            if (this.mouseMoveHandler != null)
             {
-                this.MouseMoveEventEvent(sender, e);
+                this.mouseMoveHandler(sender, e);
             }
         }
 
@@ -2093,9 +2093,9 @@ namespace AxThreed
         /// </summary>
         internal void RaiseOnMouseDownEvent(object sender, DSSRibbonEvents_MouseDownEvent e)
         {
-            if (this.MouseDownEventEvent != null)
+            if (this.mouseDownHandler != null)
             {
-                this.MouseDownEventEvent(sender, e);
+                this.mouseDownHandler(sender, e);
             }
         }
 
@@ -2104,9 +2104,9 @@ namespace AxThreed
         /// </summary>
         internal void RaiseOnClickEvent(object sender, DSSRibbonEvents_ClickEvent e)
         {
-            if (this.ClickEventEvent != null)
+            if (this.clickHandler != null)
             {
-                this.ClickEventEvent(sender, e);
+                this.clickHandler(sender, e);
             }
         }
     }
